@@ -1,0 +1,7 @@
+namespace Models
+{
+    public partial class TB_DEPARTAMENTO
+    {
+        public decimal CO_SEQ_DEPARTAMENTO { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Models
+{
+    public partial class TB_EMPRESA
+    {
+        public decimal CO_SEQ_EMPRESA { get; set; }
+    }
+}

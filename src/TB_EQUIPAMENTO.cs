@@ -1,0 +1,7 @@
+namespace Models
+{
+    public partial class TB_EQUIPAMENTO
+    {
+        public decimal CO_SEQ_EQUIPAMENTO { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Models
+{
+    public partial class TB_EVENTO
+    {
+        public decimal CO_SEQ_EVENTO { get; set; }
+    }
+}

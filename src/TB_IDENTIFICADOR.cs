@@ -1,0 +1,7 @@
+namespace Models
+{
+    public partial class TB_IDENTIFICADOR
+    {
+        public decimal CO_SEQ_IDENTIFICADOR { get; set; }
+    }
+}

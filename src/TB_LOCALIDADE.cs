@@ -1,0 +1,7 @@
+namespace Models
+{
+    public partial class TB_LOCALIDADE
+    {
+        public decimal CO_SEQ_LOCALIDADE { get; set; }
+    }
+}

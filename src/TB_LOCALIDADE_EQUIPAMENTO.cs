@@ -1,0 +1,7 @@
+namespace Models
+{
+    public partial class TB_LOCALIDADE_EQUIPAMENTO
+    {
+        public decimal CO_SEQ_LOCALIDADE_EQUIPAMENTO { get; set; }
+    }
+}

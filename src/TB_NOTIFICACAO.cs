@@ -1,0 +1,7 @@
+namespace Models
+{
+    public partial class TB_NOTIFICACAO
+    {
+        public decimal CO_SEQ_NOTIFICACAO { get; set; }
+    }
+}

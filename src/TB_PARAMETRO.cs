@@ -1,0 +1,7 @@
+namespace Models
+{
+    public partial class TB_PARAMETRO
+    {
+        public decimal CO_SEQ_PARAMETRO { get; set; }
+    }
+}

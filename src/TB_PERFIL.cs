@@ -1,0 +1,7 @@
+namespace Models
+{
+    public partial class TB_PERFIL
+    {
+        public decimal CO_SEQ_PERFIL { get; set; }
+    }
+}

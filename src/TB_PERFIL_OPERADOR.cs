@@ -1,0 +1,7 @@
+namespace Models
+{
+    public partial class TB_PERFIL_OPERADOR
+    {
+        public decimal CO_SEQ_PERFIL_OPERADOR { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Models
+{
+    public partial class TB_PERIMETRO
+    {
+        public decimal CO_SEQ_PERIMETRO { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Models
+{
+    public partial class TB_PERMISSAO_ACESSO
+    {
+        public decimal CO_SEQ_PERMISSAO_ACESSO { get; set; }
+    }
+}

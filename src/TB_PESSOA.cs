@@ -1,0 +1,7 @@
+namespace Models
+{
+    public partial class TB_PESSOA
+    {
+        public decimal CO_SEQ_PESSOA { get; set; }
+    }
+}

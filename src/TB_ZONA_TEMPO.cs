@@ -1,0 +1,7 @@
+namespace Models
+{
+    public partial class TB_ZONA_TEMPO
+    {
+        public decimal CO_SEQ_ZONA_TEMPO { get; set; }
+    }
+}

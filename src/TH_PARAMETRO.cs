@@ -1,0 +1,7 @@
+namespace Models
+{
+    public partial class TH_PARAMETRO
+    {
+        public decimal CO_SEQ_TH_PARAMETRO { get; set; }
+    }
+}

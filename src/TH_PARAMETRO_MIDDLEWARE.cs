@@ -1,0 +1,7 @@
+namespace Models
+{
+    public partial class TH_PARAMETRO_MIDDLEWARE
+    {
+        public decimal CO_SEQ_TH_PARAMETRO_MIDDLEWARE { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Models
+{
+    public partial class TH_PERFIL
+    {
+        public decimal CO_SEQ_TH_PERFIL { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Models
+{
+    public partial class TH_PERIMETRO
+    {
+        public decimal CO_SEQ_TH_PERIMETRO { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Models
+{
+    public partial class TH_PESSOA
+    {
+        public decimal CO_SEQ_TH_PESSOA { get; set; }
+    }
+}
