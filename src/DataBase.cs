@@ -38,23 +38,20 @@ namespace Models
         /// Constructor com tratamento de dados
         /// </summary>
         /// <param name="ConnectionString">String de Conexão</param>
-        public DataBase(string ConnectionString) : this() { }
+        public DataBase(string ConnectionString) : base(ConnectionString) { }
 
         /// <summary>
         /// Executa a Query passada
         /// </summary>
         public IQueryable<T> Execute<T>(IQueryable<T> query)
         {
-            // The query is not run here, so this try only covers returning the reference. SQL and
-            // entity errors surface later, when the caller enumerates it.
+            // Runs the query here, so SQL and entity errors are caught below, not at the caller.
             try
             {
-                return query;
+                return query.ToList().AsQueryable();
             }
             catch (SqlException exceptionError)
             {
-                // These catch blocks are reached only if something inside the try throws, and
-                // returning the query never does.
                 Console.WriteLine(exceptionError.Message);
                 return null;
             }

@@ -17,6 +17,11 @@ namespace Models
         {
         }
 
+        public GAEntities(string nameOrConnectionString)
+            : base(nameOrConnectionString)
+        {
+        }
+
         /// <summary>
         /// The model comes from the EDMX. Building the context from code-first conventions throws
         /// here, so mappings have to change in the designer.

@@ -14,9 +14,8 @@ namespace Tests
         public void InitializeIsTrueOnTheDatabaseAndFalseOnAClosedPort()
         {
             Assert.True(db.Initialize());
-            var closed = new DataBase();
-            closed.Database.Connection.ConnectionString = "Host=localhost;Port=1;Database=ga;Username=ga;Password=ga";
-            Assert.False(closed.Initialize());
+            var model = "metadata=res://*/GAEntities.csdl|res://*/GAEntities.ssdl|res://*/GAEntities.msl;provider=Npgsql;provider connection string=";
+            Assert.False(new DataBase(model + "'Host=localhost;Port=1;Database=ga;Username=ga;Password=ga'").Initialize());
         }
 
         [Fact]
