@@ -113,7 +113,7 @@ namespace Models
                 }
 
                 // -1 is never a valid count of saved entries, so it marks the failed save.
-                return (-1);
+                return -1;
             }
 
 
@@ -124,7 +124,7 @@ namespace Models
       
 
         /// <summary>
-        /// Desrtrutor da classe
+        /// Destrutor da classe
         /// </summary>
         ~DataBase()
         {
